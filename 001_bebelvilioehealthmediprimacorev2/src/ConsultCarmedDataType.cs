@@ -34,7 +34,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 		
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		protected override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// Delegates to the Java serialization runtime, so .NET binary serialization writes the
 			// same fields Java serialization would.

@@ -11,7 +11,7 @@ namespace be.belvilio.ehealth.mycarenet.attest.protocol.v1
 	/// exactly, or JAXB will not bind incoming XML to this type.
 	/// </summary>
 	[Serializable]
-	[javax.xml.bind.annotation.XmlRootElement(name = "SendAttestationRequest", @namespace = "urn:be:belvilio:ehealth:mycarenet:attest:protocol:v1")]
+	[javax.xml.bind.annotation.XmlRootElement(Name = "SendAttestationRequest", Namespace = "urn:be:belvilio:ehealth:mycarenet:attest:protocol:v1")]
 	public class SendAttestationRequest : SendRequestType
 	{
 

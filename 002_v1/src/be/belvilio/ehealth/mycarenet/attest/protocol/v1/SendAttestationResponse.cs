@@ -11,7 +11,7 @@ namespace be.belvilio.ehealth.mycarenet.attest.protocol.v1
 	/// unmarshalling to select this type.
 	/// </summary>
 	[Serializable]
-	[javax.xml.bind.annotation.XmlRootElement(name = "SendAttestationResponse", @namespace = "urn:be:belvilio:ehealth:mycarenet:attest:protocol:v1")]
+	[javax.xml.bind.annotation.XmlRootElement(Name = "SendAttestationResponse", Namespace = "urn:be:belvilio:ehealth:mycarenet:attest:protocol:v1")]
 	public class SendAttestationResponse : SendResponseType
 	{
 

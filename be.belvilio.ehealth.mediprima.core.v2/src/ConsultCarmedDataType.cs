@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 		
 		// Java serialization version stamp; changing it makes previously serialized instances of
 		// this type unreadable.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		
 		// Required in the schema, but nothing here enforces it: a new instance holds null until
 		// setBySsin is called, and marshalling then omits the element.

@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 		
 		// Java serialization version stamp; keep it fixed unless the field layout is meant to
 		// break compatibility.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		
 		// Only the identifier is required; content, agreement number and attestation number may
 		// each be absent, so callers must expect null from their getters.

@@ -9,7 +9,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 	{
 		
 		// Version stamp for Java serialization of this subclass.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		
 		// Optional, so null means the response carried no hospital list.
 		[global::javax.xml.bind.annotation.XmlElement(Name="HospitalList")]

@@ -9,7 +9,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 	{
 		
 		// Java serialization version stamp.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		
 		// A name/value pair: the name is required, but the value may be missing, so getFieldValue
 		// can return null even when the name is set.

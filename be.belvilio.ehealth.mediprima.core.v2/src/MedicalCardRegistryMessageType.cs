@@ -9,7 +9,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 	{
 		
 		// Java serialization version stamp.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		
 		[global::javax.xml.bind.annotation.XmlElement(Name="ReasonCode", Required=true)]
 		protected internal string reasonCode;
@@ -57,8 +57,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::java.util.List getCommunications()
 		{
-			// The object cast forces a reference comparison rather than any overloaded equality.
-			if ((object)communications == null)
+			if (communications == null)
 			{
 				communications = new global::java.util.ArrayList();
 			}

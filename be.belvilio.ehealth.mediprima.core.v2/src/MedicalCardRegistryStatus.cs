@@ -8,7 +8,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 	public partial class MedicalCardRegistryStatus : java.lang.Object, java.io.Serializable.__Interface
 	{
 		// Java serialization version stamp.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 
 		// The root element of a registry status response; it holds one entry per registry message.
 		[global::javax.xml.bind.annotation.XmlElement(Name="MedicalCardRegistryMessage", Required=true)]
@@ -24,7 +24,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::java.util.List getMedicalCardRegistryMessages()
 		{
-			if ((object)medicalCardRegistryMessages == null)
+			if (medicalCardRegistryMessages == null)
 			{
 				medicalCardRegistryMessages = new global::java.util.ArrayList();
 			}

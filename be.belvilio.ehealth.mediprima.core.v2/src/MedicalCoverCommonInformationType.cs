@@ -11,7 +11,7 @@ namespace be.belvilio.ehealth.mediprima.core.v2
 		
 		// Java serialization version stamp; subclasses rely on this base layout for their own
 		// serialized form.
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		
 		// Only the validity period is required; support, patient share cap and supplements are
 		// optional and read back as null when absent.
